@@ -301,7 +301,7 @@ namespace Robotic_Api
         public bool bReturn;
         public bool bRepeat;
         private int iRoboticOpt;
-        private int iToolNum;
+        public int iToolNum;
         private bool bCase2pts;
         private int IndexPt1;
         private int IndexPt2;
