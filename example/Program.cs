@@ -42,18 +42,19 @@ namespace Example
                 points[i].s_Truing = (i % 2).ToString();
                 points[i].s_Dressing = ((i + 1) % 2).ToString();
             }
+            bool bRepeat = false;
             formApiRobotic form = new formApiRobotic();
-            form.InputDATA(points, args[0], 0, 2, 1, iOption, bTwoPoints ? "Points 1 to 3" : "Point 3", "", bTwoPoints, false, 1);
+            form.InputDATA(points, args[0], 0, 2, 1, iOption, bTwoPoints ? "Points 1 to 3" : "Point 3", "", bTwoPoints, bRepeat, 1);
             string sMode = "-";
             string sResult = "Cancel";
             if (form.ShowDialog() == DialogResult.OK)
             {
                 int iMode = 0;
-                form.OutputDATA(points, form.bRepeat, ref iMode);
+                form.OutputDATA(points, ref bRepeat, ref iMode);
                 sMode = iMode.ToString();
                 sResult = "OK";
             }
-            Console.WriteLine("result=" + sResult + " mode=" + sMode + " repeat=" + form.bRepeat + " tool=" + form.iToolNum);
+            Console.WriteLine("result=" + sResult + " mode=" + sMode + " repeat=" + bRepeat + " tool=" + form.iToolNum);
             for (int i = 0; i < points.Length; i++)
             {
                 string sLine = "point " + (i + 1) + ":";

@@ -641,6 +641,7 @@ namespace Robotic_Api
             switch (iRoboticOpt)
             {
                 case 1: //TCP location
+                case 22:
                     {
                         if (LibraryCL.Utils.IsStringNumeric(textBoxCoord_X.Text, "Double", ref s) == true)
                         {
@@ -816,7 +817,7 @@ namespace Robotic_Api
                     }
             }
         }
-        public bool OutputDATA(LibraryCL.ClassVar.FeatElments[] globFeatElmOut, bool bRepeatProcessOut, ref int iModeOut)
+        public bool OutputDATA(LibraryCL.ClassVar.FeatElments[] globFeatElmOut, ref bool bRepeatProcessOut, ref int iModeOut)
         {
             string sIn = "";
 

@@ -99,6 +99,12 @@ namespace Robotic_Api.Tests
             Assert.AreEqual(new double[] { 12.5, -3, 40 }, new double[] { points[2].dbX, points[2].dbY, points[2].dbZ });
             Assert.AreEqual(11, points[1].dbX);
             Assert.IsTrue(form.bReturn);
+            form.Dispose();
+            form = new TestForm();
+            Open(22, "Robotic", false, false, 1);
+            form.textBoxCoord_Y.Text = "5";
+            form.cmdOK.PerformClick();
+            Assert.AreEqual(5, points[2].dbY);
         }
 
         [Test]
@@ -209,6 +215,11 @@ namespace Robotic_Api.Tests
             Assert.IsFalse(form.bRepeat);
             form.ClickOn("panelPin");
             Assert.IsTrue(form.bRepeat);
+            form.ClickOn("panelPin");
+            bool bRepeatOut = true;
+            int iModeOut = 0;
+            form.OutputDATA(points, ref bRepeatOut, ref iModeOut);
+            Assert.IsFalse(bRepeatOut);
         }
 
         [Test]
@@ -220,7 +231,8 @@ namespace Robotic_Api.Tests
                 Open(1, "Milling", false, false, iMode);
                 Assert.IsTrue(((RadioButton)form.Find("radioButton_" + iMode)).Checked);
                 int iModeOut = 0;
-                form.OutputDATA(points, form.bRepeat, ref iModeOut);
+                bool bRepeatOut = false;
+                form.OutputDATA(points, ref bRepeatOut, ref iModeOut);
                 Assert.AreEqual(iMode, iModeOut);
                 form.Dispose();
             }
@@ -237,7 +249,8 @@ namespace Robotic_Api.Tests
                 boxes[i].Text = (100 + i).ToString();
             }
             int iModeOut = 0;
-            form.OutputDATA(points, form.bRepeat, ref iModeOut);
+            bool bRepeatOut = false;
+            form.OutputDATA(points, ref bRepeatOut, ref iModeOut);
             ClassVar.FeatElments point = points[2];
             Assert.AreEqual(new double[] { 100, 101, 102, 103, 104, 105, 106, 107 },
                 new double[] { point.dbX, point.dbY, point.dbZ, point.dbI, point.dbJ, point.dbK, point.dbA, point.dbB });
